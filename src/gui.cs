@@ -1,0 +1,13 @@
+[System.Serializable]
+public class gui : UnityEngine.MonoBehaviour
+{
+    public gui() {}
+    public virtual void OnGUI()
+    {
+        // OnGUI can run several times per frame, but Button returns true only on the event where
+        // the click completes, so one click logs once.
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(((float)(10)), ((float)(10)), ((float)(150)), ((float)(100))), "I am a button"))
+            UnityEngine.MonoBehaviour.print("You clicked the button!");
+    }
+    public virtual void Main() {}
+}
