@@ -6,7 +6,7 @@ public class mygui : UnityEngine.MonoBehaviour
     {
         // Application.Quit is ignored in the editor, so this button only closes standalone player
         // builds.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect(((float)(10)), ((float)(10)), ((float)(50)), ((float)(20))), "Quit"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(10, 10, 50, 20), "Quit"))
             UnityEngine.Application.Quit();
     }
     public virtual void Main() {}
